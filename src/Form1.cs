@@ -1,0 +1,66 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Windows.Forms;
+
+namespace Theater_Revenue;
+
+public partial class Form1 : Form
+{
+    public const decimal decTheaterCut = 0.2m;
+
+    private void btnCalcRevenue_Click(object sender, EventArgs e)
+    {
+        try
+        {
+            decimal decAdultPrice = Conversions.ToDecimal(txtAdultPrice.Text);
+            decimal decChildPrice = Conversions.ToDecimal(txtPriceChild.Text);
+            decimal decAdults = Conversions.ToDecimal(txtAdultSold.Text);
+            decimal decChildren = Conversions.ToDecimal(txtSoldChild.Text);
+            decimal num = decAdultPrice * decAdults;
+            decimal num2 = decChildPrice * decChildren;
+            decimal num3 = num + num2;
+            lblGrossAdultSales.Text = num.ToString("c");
+            lblGrossChildSales.Text = num2.ToString("c");
+            lblGrossTotal.Text = num3.ToString("c");
+            decimal num4 = decAdultPrice * decAdults * 0.2m;
+            decimal num5 = decChildPrice * decChildren * 0.2m;
+            decimal num6 = num4 + num5;
+            lblNetAdultSales.Text = num4.ToString("c");
+            lblNetChildSales.Text = num5.ToString("c");
+            lblNetTotal.Text = num6.ToString("c");
+        }
+        catch (Exception ex)
+        {
+            ProjectData.SetProjectError(ex);
+            Exception ex2 = ex;
+            Interaction.MsgBox("Please enter only numerical values.");
+            ProjectData.ClearProjectError();
+        }
+    }
+
+    private void btnClear_Click(object sender, EventArgs e)
+    {
+        foreach (Control control in grpAdult.Controls)
+        {
+            if (control is TextBox)
+                control.Text = "";
+        }
+        foreach (Control control2 in grpChild.Controls)
+        {
+            if (control2 is TextBox)
+                control2.Text = "";
+        }
+        lblGrossAdultSales.Text = "";
+        lblGrossChildSales.Text = "";
+        lblGrossTotal.Text = "";
+        lblNetAdultSales.Text = "";
+        lblNetChildSales.Text = "";
+        lblNetTotal.Text = "";
+    }
+
+    private void btnExit_Click(object sender, EventArgs e)
+    {
+        Close();
+    }
+}
