@@ -17,18 +17,18 @@ public partial class Form1 : Form
             decimal decChildPrice = Conversions.ToDecimal(txtPriceChild.Text);
             decimal decAdults = Conversions.ToDecimal(txtAdultSold.Text);
             decimal decChildren = Conversions.ToDecimal(txtSoldChild.Text);
-            decimal num = decAdultPrice * decAdults;
-            decimal num2 = decChildPrice * decChildren;
-            decimal num3 = num + num2;
-            lblGrossAdultSales.Text = num.ToString("c");
-            lblGrossChildSales.Text = num2.ToString("c");
-            lblGrossTotal.Text = num3.ToString("c");
-            decimal num4 = decAdultPrice * decAdults * 0.2m;
-            decimal num5 = decChildPrice * decChildren * 0.2m;
-            decimal num6 = num4 + num5;
-            lblNetAdultSales.Text = num4.ToString("c");
-            lblNetChildSales.Text = num5.ToString("c");
-            lblNetTotal.Text = num6.ToString("c");
+            decimal decGrossAdult = decAdultPrice * decAdults;
+            decimal decGrossChild = decChildPrice * decChildren;
+            decimal decGrossTotal = decGrossAdult + decGrossChild;
+            lblGrossAdultSales.Text = decGrossAdult.ToString("c");
+            lblGrossChildSales.Text = decGrossChild.ToString("c");
+            lblGrossTotal.Text = decGrossTotal.ToString("c");
+            decimal decNetAdult = decAdultPrice * decAdults * 0.2m;
+            decimal decNetChild = decChildPrice * decChildren * 0.2m;
+            decimal decNetTotal = decNetAdult + decNetChild;
+            lblNetAdultSales.Text = decNetAdult.ToString("c");
+            lblNetChildSales.Text = decNetChild.ToString("c");
+            lblNetTotal.Text = decNetTotal.ToString("c");
         }
         catch (Exception ex)
         {
