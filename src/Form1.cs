@@ -23,8 +23,8 @@ public partial class Form1 : Form
             lblGrossAdultSales.Text = decGrossAdult.ToString("c");
             lblGrossChildSales.Text = decGrossChild.ToString("c");
             lblGrossTotal.Text = decGrossTotal.ToString("c");
-            decimal decNetAdult = decAdultPrice * decAdults * 0.2m;
-            decimal decNetChild = decChildPrice * decChildren * 0.2m;
+            decimal decNetAdult = decAdultPrice * decAdults * decTheaterCut;
+            decimal decNetChild = decChildPrice * decChildren * decTheaterCut;
             decimal decNetTotal = decNetAdult + decNetChild;
             lblNetAdultSales.Text = decNetAdult.ToString("c");
             lblNetChildSales.Text = decNetChild.ToString("c");
