@@ -33,7 +33,6 @@ public partial class Form1 : Form
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
             Interaction.MsgBox("Please enter only numerical values.");
             ProjectData.ClearProjectError();
         }
@@ -46,10 +45,10 @@ public partial class Form1 : Form
             if (control is TextBox)
                 control.Text = "";
         }
-        foreach (Control control2 in grpChild.Controls)
+        foreach (Control control in grpChild.Controls)
         {
-            if (control2 is TextBox)
-                control2.Text = "";
+            if (control is TextBox)
+                control.Text = "";
         }
         lblGrossAdultSales.Text = "";
         lblGrossChildSales.Text = "";
