@@ -333,17 +333,17 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = btnCalcRevenue_Click;
+            EventHandler handler = btnCalcRevenue_Click;
             Button button = _btnCalcRevenue;
             if (button != null)
             {
-                button.Click -= value2;
+                button.Click -= handler;
             }
             _btnCalcRevenue = value;
             button = _btnCalcRevenue;
             if (button != null)
             {
-                button.Click += value2;
+                button.Click += handler;
             }
         }
     }
@@ -357,17 +357,17 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = btnClear_Click;
+            EventHandler handler = btnClear_Click;
             Button button = _btnClear;
             if (button != null)
             {
-                button.Click -= value2;
+                button.Click -= handler;
             }
             _btnClear = value;
             button = _btnClear;
             if (button != null)
             {
-                button.Click += value2;
+                button.Click += handler;
             }
         }
     }
@@ -381,17 +381,17 @@ public partial class Form1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler value2 = btnExit_Click;
+            EventHandler handler = btnExit_Click;
             Button button = _btnExit;
             if (button != null)
             {
-                button.Click -= value2;
+                button.Click -= handler;
             }
             _btnExit = value;
             button = _btnExit;
             if (button != null)
             {
-                button.Click += value2;
+                button.Click += handler;
             }
         }
     }
